@@ -25,8 +25,7 @@ namespace WpfApp1
             dataGridView.Rows.Clear();
             for (int i = 0; i < 3; i++)
             {
-                System.Windows.Forms.DataGridViewColumn column = new System.Windows.Forms.DataGridViewTextBoxColumn();
-                this.dataGridView.Columns.Add(column);
+                dataGridView.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn());
             }
             // Rows are inserted only after the three columns exist; with no columns, WinForms
             // refuses to add rows, so this must stay after the column loop.
